@@ -1,0 +1,18 @@
+using UnityEngine;
+
+public class ReturnFromGameBtn : MonoBehaviour {
+
+    /// <summary>
+    /// Public, so Unity exposes it in the inspector for assignment.
+    /// </summary>
+    public GUIText BtnMenu;
+	// Use this for initialization
+	void Start ()
+    {        
+	}
+	
+	// Update is called once per frame
+	void Update ()
+    {
+	}
+}
