@@ -14,5 +14,10 @@ public class ReturnFromGameBtn : MonoBehaviour {
 	// Update is called once per frame
 	void Update ()
     {
+		for (int i = 0; i < Input.touchCount; ++i)
+		{
+			if (BtnMenu.guiText.HitTest(Input.GetTouch(i).position) && Input.GetTouch(i).phase == TouchPhase.Began)
+				Application.LoadLevelAsync(0);
+		}
 	}
 }
