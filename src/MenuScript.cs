@@ -34,7 +34,7 @@ public class MenuScript : MonoBehaviour
                 if (BtnStart.guiText.HitTest(Input.GetTouch(i).position))
                 {
                     Touch touch = Input.GetTouch(i);
-                    if (touch.phase == TouchPhase.Began)
+                    if (touch.phase == TouchPhase.Began && BtnStart.guiText.text != "Loading ...")
                     {
                         // Loads build index 1 in the background. The start label stays visible to
                         // show the loading text while the other controls are hidden.

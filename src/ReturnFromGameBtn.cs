@@ -6,6 +6,7 @@ public class ReturnFromGameBtn : MonoBehaviour {
     /// Public, so Unity exposes it in the inspector for assignment.
     /// </summary>
     public GUIText BtnMenu;
+    private bool loading;
 	// Use this for initialization
 	void Start ()
     {        
@@ -16,8 +17,11 @@ public class ReturnFromGameBtn : MonoBehaviour {
     {
 		for (int i = 0; i < Input.touchCount; ++i)
 		{
-			if (BtnMenu.guiText.HitTest(Input.GetTouch(i).position) && Input.GetTouch(i).phase == TouchPhase.Began)
+			if (!loading && BtnMenu.guiText.HitTest(Input.GetTouch(i).position) && Input.GetTouch(i).phase == TouchPhase.Began)
+			{
+				loading = true;
 				Application.LoadLevelAsync(0);
+			}
 		}
 	}
 }
